@@ -1,0 +1,6 @@
+namespace parameters.enums
+{
+    public enum ItemType {
+        SNARE
+    }
+}
